@@ -160,15 +160,12 @@ namespace SelmeRen
                 {
                     if (File.Exists(PathToFile(requiredFile)) == true)
                     {
-                        // The counter advances only on a found file, so a missing entry shows the
-                        // same index as the file found after it.
                         OutputBox.Text += $"[{PackValidator.StaticData.FileCounter.ToString()}/{PackValidator.Parameters.RequiredFileCount.ToString()}] Located {Path.GetFileName(requiredFile)}" + System.Environment.NewLine;
 
                         // Only files recorded here get their canvas size checked below.
                         PackValidator.StaticData.LocatedFiles.Add(requiredFile);
 
                         PackValidator.StaticData.RequiredFilesFound += 1;
-                        PackValidator.StaticData.FileCounter += 1;
                     }
                     else
                     {
@@ -178,12 +175,14 @@ namespace SelmeRen
 
                         PackValidator.StaticData.ErrorCounter += 1;
                     }
+
+                    PackValidator.StaticData.FileCounter += 1;
                 }
                 // Done verifying required files
 
                 OutputBox.Text += "Done." + System.Environment.NewLine;
 
-                // With all 17 found the counter ends at 18; this brings it back to 17.
+                // The counter ends one past the last file, at 18; this brings it back to 17.
                 if (PackValidator.StaticData.FileCounter > PackValidator.Parameters.RequiredFileCount)
                 {
                     PackValidator.StaticData.FileCounter -= 1;
