@@ -1,6 +1,5 @@
 namespace SelmeRen.Tests
 {
-    using System;
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.IO;
