@@ -241,6 +241,9 @@ namespace SelmeRen
             catch (Exception e)
             {
                 MessageBox.Show(e.Message, "Bitmap Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+
+                // An unreadable image counts as one error, so the result shows FAILED.
+                PackValidator.StaticData.ErrorCounter += 1;
             }
             // End checking image sizes
 

@@ -66,6 +66,16 @@ namespace SelmeRen.Tests
                     Assert.Equal("WARNING", Validate(form, folder));
                     Assert.Contains("ghost.png: canvas size (229x113) exceeds playfield size (228x113)", output.Text);
 
+                    // An unreadable image is an error; the timer closes the "Bitmap Error" box.
+                    File.WriteAllText(Path.Combine(folder, "ghost.png"), "not an image");
+                    using (Timer closeErrorBox = new Timer { Interval = 100 })
+                    {
+                        closeErrorBox.Tick += (sender, e) => Application.OpenForms.OfType<Form>().Where(f => f.Text == "Bitmap Error").ToList().ForEach(f => f.Close());
+                        closeErrorBox.Start();
+                        Assert.Equal("FAILED", Validate(form, folder));
+                    }
+                    WriteImage(folder, "ghost.png", 228, 113);
+
                     File.Delete(Path.Combine(folder, "angry1.png"));
                     File.Delete(Path.Combine(folder, "sad1.png"));
                     Assert.Equal("FAILED", Validate(form, folder));
