@@ -37,6 +37,8 @@ namespace SelmeRen
             browserWindow.StartInfo.FileName = "www.veldanor.example";
 
             browserWindow.Start();
+
+            browserWindow.Dispose();
         }
     }
 }
