@@ -160,7 +160,7 @@ namespace SelmeRen
                 {
                     if (File.Exists(PathToFile(requiredFile)) == true)
                     {
-                        OutputBox.Text += $"[{PackValidator.StaticData.FileCounter.ToString()}/{PackValidator.Parameters.RequiredFileCount.ToString()}] Located {Path.GetFileName(requiredFile)}" + System.Environment.NewLine;
+                        OutputBox.Text += $"[{PackValidator.StaticData.FileCounter}/{PackValidator.Parameters.RequiredFileCount}] Located {Path.GetFileName(requiredFile)}" + System.Environment.NewLine;
 
                         // Only files recorded here get their canvas size checked below.
                         PackValidator.StaticData.LocatedFiles.Add(requiredFile);
@@ -169,7 +169,7 @@ namespace SelmeRen
                     }
                     else
                     {
-                        OutputBox.Text += $"[{PackValidator.StaticData.FileCounter.ToString()}/{PackValidator.Parameters.RequiredFileCount.ToString()}] MISSING {Path.GetFileName(requiredFile)}" + System.Environment.NewLine;
+                        OutputBox.Text += $"[{PackValidator.StaticData.FileCounter}/{PackValidator.Parameters.RequiredFileCount}] MISSING {Path.GetFileName(requiredFile)}" + System.Environment.NewLine;
 
                         PackValidator.StaticData.RequiredFilesMissing += 1;
 
@@ -190,7 +190,7 @@ namespace SelmeRen
 
                 // With 15 found and 2 missing this prints "Files in directory: 15/17 (2 files
                 // missing)"; one missing prints "file".
-                OutputBox.Text += System.Environment.NewLine + $"Files in directory: {PackValidator.StaticData.RequiredFilesFound.ToString()}/{PackValidator.Parameters.RequiredFileCount.ToString()}{(PackValidator.StaticData.RequiredFilesMissing > 0 ? $" ({PackValidator.StaticData.RequiredFilesMissing.ToString()}" + (PackValidator.StaticData.RequiredFilesMissing != 1 ? " files" : " file") + " missing)" : " (all files present)")}" + System.Environment.NewLine + System.Environment.NewLine;
+                OutputBox.Text += System.Environment.NewLine + $"Files in directory: {PackValidator.StaticData.RequiredFilesFound}/{PackValidator.Parameters.RequiredFileCount}{(PackValidator.StaticData.RequiredFilesMissing > 0 ? $" ({PackValidator.StaticData.RequiredFilesMissing}" + (PackValidator.StaticData.RequiredFilesMissing != 1 ? " files" : " file") + " missing)" : " (all files present)")}" + System.Environment.NewLine + System.Environment.NewLine;
             }
             catch (Exception e)
             {
@@ -220,7 +220,7 @@ namespace SelmeRen
                             // height counts as an error.
                             if (imageBitmap.Width > PackValidator.Parameters.MaximumWidth || imageBitmap.Height > PackValidator.Parameters.MaximumHeight)
                             {
-                                OutputBox.Text += $"Warning: {Path.GetFileName(locatedFile).ToString()}: canvas size ({imageBitmap.Width.ToString()}x{imageBitmap.Height.ToString()}) exceeds playfield size ({PackValidator.Parameters.MaximumWidth.ToString()}x{PackValidator.Parameters.MaximumHeight.ToString()})" + System.Environment.NewLine;
+                                OutputBox.Text += $"Warning: {Path.GetFileName(locatedFile)}: canvas size ({imageBitmap.Width}x{imageBitmap.Height}) exceeds playfield size ({PackValidator.Parameters.MaximumWidth}x{PackValidator.Parameters.MaximumHeight})" + System.Environment.NewLine;
 
                                 PackValidator.StaticData.WarningCounter += 1;
                             }
@@ -247,7 +247,7 @@ namespace SelmeRen
             }
             // End checking image sizes
 
-            OutputBox.Text += System.Environment.NewLine + $"Total errors: {PackValidator.StaticData.ErrorCounter.ToString()} Total warnings: {PackValidator.StaticData.WarningCounter.ToString()}" + System.Environment.NewLine;
+            OutputBox.Text += System.Environment.NewLine + $"Total errors: {PackValidator.StaticData.ErrorCounter} Total warnings: {PackValidator.StaticData.WarningCounter}" + System.Environment.NewLine;
 
             SetResultLabels();
         }
